@@ -1,0 +1,9 @@
+using System.Windows; 
+namespace Galsavio.Communication.Center
+{
+    public partial class Theme : ResourceDictionary
+    {
+    }
+
+
+}
