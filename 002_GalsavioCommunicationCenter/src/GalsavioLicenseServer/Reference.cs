@@ -709,4 +709,957 @@ namespace Galsavio.Communication.Center.GalsavioLicenseServer {
             this.Body = Body;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public class ResendActivationEmailRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string licenseKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string machineID;
+        
+        public ResendActivationEmailRequestBody() {
+        }
+        
+        public ResendActivationEmailRequestBody(string licenseKey, string machineID) {
+            this.licenseKey = licenseKey;
+            this.machineID = machineID;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ResendActivationEmailResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResendActivationEmailResponse", Namespace="GalsavioLicenseServer", Order=0)]
+        public ResendActivationEmailResponseBody Body;
+        
+        public ResendActivationEmailResponse() {
+        }
+        
+        public ResendActivationEmailResponse(ResendActivationEmailResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendSupportTicketRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendSupportTicket", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.SendSupportTicketRequestBody Body;
+        
+        public SendSupportTicketRequest() {
+        }
+        
+        public SendSupportTicketRequest(Galsavio.Communication.Center.GalsavioLicenseServer.SendSupportTicketRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class SendSupportTicketRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string organization;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string contactName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string email;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string phone;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string machineId;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string licenseKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
+        public string installedVersion;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
+        public string description;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=8)]
+        public byte[] attachment;
+        
+        public SendSupportTicketRequestBody() {
+        }
+        
+        public SendSupportTicketRequestBody(string organization, string contactName, string email, string phone, string machineId, string licenseKey, string installedVersion, string description, byte[] attachment) {
+            this.organization = organization;
+            this.contactName = contactName;
+            this.email = email;
+            this.phone = phone;
+            this.machineId = machineId;
+            this.licenseKey = licenseKey;
+            this.installedVersion = installedVersion;
+            this.description = description;
+            this.attachment = attachment;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendSupportTicketResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendSupportTicketResponse", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.SendSupportTicketResponseBody Body;
+        
+        public SendSupportTicketResponse() {
+        }
+        
+        public SendSupportTicketResponse(Galsavio.Communication.Center.GalsavioLicenseServer.SendSupportTicketResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public partial class SendSupportTicketResponseBody {
+        
+        public SendSupportTicketResponseBody() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetExpireDateRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetExpireDate", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.GetExpireDateRequestBody Body;
+        
+        public GetExpireDateRequest() {
+        }
+        
+        public GetExpireDateRequest(Galsavio.Communication.Center.GalsavioLicenseServer.GetExpireDateRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class GetExpireDateRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string licenseKey;
+        
+        public GetExpireDateRequestBody() {
+        }
+        
+        public GetExpireDateRequestBody(string licenseKey) {
+            this.licenseKey = licenseKey;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetExpireDateResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetExpireDateResponse", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.GetExpireDateResponseBody Body;
+        
+        public GetExpireDateResponse() {
+        }
+        
+        public GetExpireDateResponse(Galsavio.Communication.Center.GalsavioLicenseServer.GetExpireDateResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class GetExpireDateResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetExpireDateResult;
+        
+        public GetExpireDateResponseBody() {
+        }
+        
+        public GetExpireDateResponseBody(string GetExpireDateResult) {
+            this.GetExpireDateResult = GetExpireDateResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetManifestFileRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetManifestFile", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.GetManifestFileRequestBody Body;
+        
+        public GetManifestFileRequest() {
+        }
+        
+        public GetManifestFileRequest(Galsavio.Communication.Center.GalsavioLicenseServer.GetManifestFileRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class GetManifestFileRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string licenseKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string machineId;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string version;
+        
+        public GetManifestFileRequestBody() {
+        }
+        
+        public GetManifestFileRequestBody(string licenseKey, string machineId, string version) {
+            this.licenseKey = licenseKey;
+            this.machineId = machineId;
+            this.version = version;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetManifestFileResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetManifestFileResponse", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.GetManifestFileResponseBody Body;
+        
+        public GetManifestFileResponse() {
+        }
+        
+        public GetManifestFileResponse(Galsavio.Communication.Center.GalsavioLicenseServer.GetManifestFileResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class GetManifestFileResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public System.Xml.XmlElement GetManifestFileResult;
+        
+        public GetManifestFileResponseBody() {
+        }
+        
+        public GetManifestFileResponseBody(System.Xml.XmlElement GetManifestFileResult) {
+            this.GetManifestFileResult = GetManifestFileResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CheckNewGalsavioComCenterUpdaterUtilityRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckNewGalsavioComCenterUpdaterUtility", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.CheckNewGalsavioComCenterUpdaterUtilityRequestBody Body;
+        
+        public CheckNewGalsavioComCenterUpdaterUtilityRequest() {
+        }
+        
+        public CheckNewGalsavioComCenterUpdaterUtilityRequest(Galsavio.Communication.Center.GalsavioLicenseServer.CheckNewGalsavioComCenterUpdaterUtilityRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class CheckNewGalsavioComCenterUpdaterUtilityRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string version;
+        
+        public CheckNewGalsavioComCenterUpdaterUtilityRequestBody() {
+        }
+        
+        public CheckNewGalsavioComCenterUpdaterUtilityRequestBody(string version) {
+            this.version = version;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CheckNewGalsavioComCenterUpdaterUtilityResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CheckNewGalsavioComCenterUpdaterUtilityResponse", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.CheckNewGalsavioComCenterUpdaterUtilityResponseBody Body;
+        
+        public CheckNewGalsavioComCenterUpdaterUtilityResponse() {
+        }
+        
+        public CheckNewGalsavioComCenterUpdaterUtilityResponse(Galsavio.Communication.Center.GalsavioLicenseServer.CheckNewGalsavioComCenterUpdaterUtilityResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class CheckNewGalsavioComCenterUpdaterUtilityResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] CheckNewGalsavioComCenterUpdaterUtilityResult;
+        
+        public CheckNewGalsavioComCenterUpdaterUtilityResponseBody() {
+        }
+        
+        public CheckNewGalsavioComCenterUpdaterUtilityResponseBody(byte[] CheckNewGalsavioComCenterUpdaterUtilityResult) {
+            this.CheckNewGalsavioComCenterUpdaterUtilityResult = CheckNewGalsavioComCenterUpdaterUtilityResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DownloadGalsavioPluginRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DownloadGalsavioPlugin", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.DownloadGalsavioPluginRequestBody Body;
+        
+        public DownloadGalsavioPluginRequest() {
+        }
+        
+        public DownloadGalsavioPluginRequest(Galsavio.Communication.Center.GalsavioLicenseServer.DownloadGalsavioPluginRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class DownloadGalsavioPluginRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string licenseKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string machineID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string moduleId;
+        
+        public DownloadGalsavioPluginRequestBody() {
+        }
+        
+        public DownloadGalsavioPluginRequestBody(string licenseKey, string machineID, string moduleId) {
+            this.licenseKey = licenseKey;
+            this.machineID = machineID;
+            this.moduleId = moduleId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DownloadGalsavioPluginResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DownloadGalsavioPluginResponse", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.DownloadGalsavioPluginResponseBody Body;
+        
+        public DownloadGalsavioPluginResponse() {
+        }
+        
+        public DownloadGalsavioPluginResponse(Galsavio.Communication.Center.GalsavioLicenseServer.DownloadGalsavioPluginResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class DownloadGalsavioPluginResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] DownloadGalsavioPluginResult;
+        
+        public DownloadGalsavioPluginResponseBody() {
+        }
+        
+        public DownloadGalsavioPluginResponseBody(byte[] DownloadGalsavioPluginResult) {
+            this.DownloadGalsavioPluginResult = DownloadGalsavioPluginResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetGalsavioComCenterUpdateRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetGalsavioComCenterUpdate", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.GetGalsavioComCenterUpdateRequestBody Body;
+        
+        public GetGalsavioComCenterUpdateRequest() {
+        }
+        
+        public GetGalsavioComCenterUpdateRequest(Galsavio.Communication.Center.GalsavioLicenseServer.GetGalsavioComCenterUpdateRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class GetGalsavioComCenterUpdateRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string licenseKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string machineID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string version;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string updateFilename;
+        
+        public GetGalsavioComCenterUpdateRequestBody() {
+        }
+        
+        public GetGalsavioComCenterUpdateRequestBody(string licenseKey, string machineID, string version, string updateFilename) {
+            this.licenseKey = licenseKey;
+            this.machineID = machineID;
+            this.version = version;
+            this.updateFilename = updateFilename;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetGalsavioComCenterUpdateResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetGalsavioComCenterUpdateResponse", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.GetGalsavioComCenterUpdateResponseBody Body;
+        
+        public GetGalsavioComCenterUpdateResponse() {
+        }
+        
+        public GetGalsavioComCenterUpdateResponse(Galsavio.Communication.Center.GalsavioLicenseServer.GetGalsavioComCenterUpdateResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class GetGalsavioComCenterUpdateResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] GetGalsavioComCenterUpdateResult;
+        
+        public GetGalsavioComCenterUpdateResponseBody() {
+        }
+        
+        public GetGalsavioComCenterUpdateResponseBody(byte[] GetGalsavioComCenterUpdateResult) {
+            this.GetGalsavioComCenterUpdateResult = GetGalsavioComCenterUpdateResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ChangeLicenseRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ChangeLicense", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.ChangeLicenseRequestBody Body;
+        
+        public ChangeLicenseRequest() {
+        }
+        
+        public ChangeLicenseRequest(Galsavio.Communication.Center.GalsavioLicenseServer.ChangeLicenseRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class ChangeLicenseRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string machineId;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string oldLicenseKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string newlicenseKey;
+        
+        public ChangeLicenseRequestBody() {
+        }
+        
+        public ChangeLicenseRequestBody(string machineId, string oldLicenseKey, string newlicenseKey) {
+            this.machineId = machineId;
+            this.oldLicenseKey = oldLicenseKey;
+            this.newlicenseKey = newlicenseKey;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ChangeLicenseResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ChangeLicenseResponse", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.ChangeLicenseResponseBody Body;
+        
+        public ChangeLicenseResponse() {
+        }
+        
+        public ChangeLicenseResponse(Galsavio.Communication.Center.GalsavioLicenseServer.ChangeLicenseResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class TrialActivateGalsavioCommunicationCenterRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string name;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string organization;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string email;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string machineID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string version;
+        
+        public TrialActivateGalsavioCommunicationCenterRequestBody() {
+        }
+        
+        public TrialActivateGalsavioCommunicationCenterRequestBody(string name, string organization, string email, string machineID, string version) {
+            this.name = name;
+            this.organization = organization;
+            this.email = email;
+            this.machineID = machineID;
+            this.version = version;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class ActivateGalsavioServerRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string name;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string organization;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string email;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string machineID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string licenseKey;
+        
+        public ActivateGalsavioServerRequestBody() {
+        }
+        
+        public ActivateGalsavioServerRequestBody(string name, string organization, string email, string machineID, string licenseKey) {
+            this.name = name;
+            this.organization = organization;
+            this.email = email;
+            this.machineID = machineID;
+            this.licenseKey = licenseKey;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class TrialActivateGalsavioServerRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string name;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string organization;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string email;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string machineID;
+        
+        public TrialActivateGalsavioServerRequestBody() {
+        }
+        
+        public TrialActivateGalsavioServerRequestBody(string name, string organization, string email, string machineID) {
+            this.name = name;
+            this.organization = organization;
+            this.email = email;
+            this.machineID = machineID;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class ReActivateGalsavioServerRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string name;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string organization;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string email;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string machineID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string licenseKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string activationKey;
+        
+        public ReActivateGalsavioServerRequestBody() {
+        }
+        
+        public ReActivateGalsavioServerRequestBody(string name, string organization, string email, string machineID, string licenseKey, string activationKey) {
+            this.name = name;
+            this.organization = organization;
+            this.email = email;
+            this.machineID = machineID;
+            this.licenseKey = licenseKey;
+            this.activationKey = activationKey;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public partial class ResendActivationEmailResponseBody {
+        
+        public ResendActivationEmailResponseBody() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ResendVentricoActivationEmailRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResendVentricoActivationEmail", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.ResendVentricoActivationEmailRequestBody Body;
+        
+        public ResendVentricoActivationEmailRequest() {
+        }
+        
+        public ResendVentricoActivationEmailRequest(Galsavio.Communication.Center.GalsavioLicenseServer.ResendVentricoActivationEmailRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class ResendVentricoActivationEmailRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string licenseKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string machineID;
+        
+        public ResendVentricoActivationEmailRequestBody() {
+        }
+        
+        public ResendVentricoActivationEmailRequestBody(string licenseKey, string machineID) {
+            this.licenseKey = licenseKey;
+            this.machineID = machineID;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ResendVentricoActivationEmailResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ResendVentricoActivationEmailResponse", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.ResendVentricoActivationEmailResponseBody Body;
+        
+        public ResendVentricoActivationEmailResponse() {
+        }
+        
+        public ResendVentricoActivationEmailResponse(Galsavio.Communication.Center.GalsavioLicenseServer.ResendVentricoActivationEmailResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public partial class ResendVentricoActivationEmailResponseBody {
+        
+        public ResendVentricoActivationEmailResponseBody() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ReActivateVentricoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ReActivateVentrico", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.ReActivateVentricoRequestBody Body;
+        
+        public ReActivateVentricoRequest() {
+        }
+        
+        public ReActivateVentricoRequest(Galsavio.Communication.Center.GalsavioLicenseServer.ReActivateVentricoRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class ReActivateVentricoRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string name;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string organization;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string email;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string machineID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string licenseKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string activationKey;
+        
+        public ReActivateVentricoRequestBody() {
+        }
+        
+        public ReActivateVentricoRequestBody(string name, string organization, string email, string machineID, string licenseKey, string activationKey) {
+            this.name = name;
+            this.organization = organization;
+            this.email = email;
+            this.machineID = machineID;
+            this.licenseKey = licenseKey;
+            this.activationKey = activationKey;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ReActivateVentricoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ReActivateVentricoResponse", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.ReActivateVentricoResponseBody Body;
+        
+        public ReActivateVentricoResponse() {
+        }
+        
+        public ReActivateVentricoResponse(Galsavio.Communication.Center.GalsavioLicenseServer.ReActivateVentricoResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class ReActivateVentricoResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string ReActivateVentricoResult;
+        
+        public ReActivateVentricoResponseBody() {
+        }
+        
+        public ReActivateVentricoResponseBody(string ReActivateVentricoResult) {
+            this.ReActivateVentricoResult = ReActivateVentricoResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UninstallVentricoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UninstallVentrico", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.UninstallVentricoRequestBody Body;
+        
+        public UninstallVentricoRequest() {
+        }
+        
+        public UninstallVentricoRequest(Galsavio.Communication.Center.GalsavioLicenseServer.UninstallVentricoRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class UninstallVentricoRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string uninstallLine;
+        
+        public UninstallVentricoRequestBody() {
+        }
+        
+        public UninstallVentricoRequestBody(string uninstallLine) {
+            this.uninstallLine = uninstallLine;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UninstallVentricoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UninstallVentricoResponse", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.UninstallVentricoResponseBody Body;
+        
+        public UninstallVentricoResponse() {
+        }
+        
+        public UninstallVentricoResponse(Galsavio.Communication.Center.GalsavioLicenseServer.UninstallVentricoResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public partial class UninstallVentricoResponseBody {
+        
+        public UninstallVentricoResponseBody() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ActivateVentricoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ActivateVentrico", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.ActivateVentricoRequestBody Body;
+        
+        public ActivateVentricoRequest() {
+        }
+        
+        public ActivateVentricoRequest(Galsavio.Communication.Center.GalsavioLicenseServer.ActivateVentricoRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class ActivateVentricoRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string name;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string organization;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string email;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string machineID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string licenseKey;
+        
+        public ActivateVentricoRequestBody() {
+        }
+        
+        public ActivateVentricoRequestBody(string name, string organization, string email, string machineID, string licenseKey) {
+            this.name = name;
+            this.organization = organization;
+            this.email = email;
+            this.machineID = machineID;
+            this.licenseKey = licenseKey;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ActivateVentricoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ActivateVentricoResponse", Namespace="GalsavioLicenseServer", Order=0)]
+        public Galsavio.Communication.Center.GalsavioLicenseServer.ActivateVentricoResponseBody Body;
+        
+        public ActivateVentricoResponse() {
+        }
+        
+        public ActivateVentricoResponse(Galsavio.Communication.Center.GalsavioLicenseServer.ActivateVentricoResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="GalsavioLicenseServer")]
+    public partial class ActivateVentricoResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string ActivateVentricoResult;
+        
+        public ActivateVentricoResponseBody() {
+        }
+        
+        public ActivateVentricoResponseBody(string ActivateVentricoResult) {
+            this.ActivateVentricoResult = ActivateVentricoResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfString", Namespace="GalsavioLicenseServer", ItemName="string")]
+    [System.SerializableAttribute()]
+    public class ArrayOfString : System.Collections.Generic.List<string> {
+    }
 }
