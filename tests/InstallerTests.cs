@@ -8,6 +8,8 @@ namespace InstallHelper.Tests
     using System.Threading;
     using System.Windows.Forms;
     using Galsavio.Communication.Center.License;
+    using Galsavio.Communication.Center.SerialEngine;
+    using Galsavio.Communication.Center.Utility;
     using Xunit;
 
     /// <summary>
@@ -118,21 +120,45 @@ namespace InstallHelper.Tests
         }
 
         [Fact]
-        public void UninstallRemovesTheProgramFilesAndShortcuts()
+        public void UninstallDeregistersAtTheLicenceServerAndRemovesTheProgramFilesAndShortcuts()
         {
             string folder = Path.Combine(_root, "Program");
             Directory.CreateDirectory(Path.Combine(folder, "Backup"));
-            File.WriteAllText(Path.Combine(folder, "Galsavio Communication Center.exe"), string.Empty);
+            File.Copy(typeof(Installer1).Assembly.Location, Path.Combine(folder, "Galsavio Communication Center.exe"));
             string shortcut = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "AllUsersDesktop", "Galsavio Communication Center.lnk");
             Directory.CreateDirectory(Path.GetDirectoryName(shortcut));
             File.WriteAllText(shortcut, string.Empty);
+            // A licence file that no check accepts (its activation key is not this machine's),
+            // so that Uninstall asks the licence server to deregister it.
+            SerialEngine serialEngine = new SerialEngine("DCS");
+            serialEngine.WriteHiddenFile(new UserActivationInfo { MachineID = "MACHINE", LicenseKey = "LICENSE", ActivationKey = "NONE" });
+            try
+            {
+                int result = Program.Main(new[] { "uninstall", "assemblypath=" + folder + "\\InstallHelper.dll" });
 
-            int result = Program.Main(new[] { "uninstall", "assemblypath=" + folder + "\\InstallHelper.dll" });
+                Assert.Equal(0, result);
+                Assert.Contains("refuses the request UninstallGalsavioCommunicationCenter", Log);
+                Assert.Empty(Directory.GetFileSystemEntries(folder));
+                Assert.False(File.Exists(shortcut));
+            }
+            finally
+            {
+                File.Delete(Path.Combine(ProgramFolder, "DCS_Setup.dbf"));
+            }
+        }
 
-            Assert.Equal(0, result);
-            Assert.Contains("Uninstalling Galsavio Communication Center", Log);
-            Assert.Empty(Directory.GetFileSystemEntries(folder));
-            Assert.False(File.Exists(shortcut));
+        [Fact]
+        public void LogFileKeepsItsLevelAndStartsAnewAtItsSize()
+        {
+            string path = Path.Combine(_root, "log.txt");
+            LogToFile log = new LogToFile(new LogSettings(path, LogLevel.Warning, LogFileSize.TwoMb));
+            File.WriteAllText(path, new string('x', 2 * 1024 * 1024));
+
+            log.Write(new LogEventArgs(LogLevel.Info, "detail"));
+            Assert.Equal(2 * 1024 * 1024, new FileInfo(path).Length);
+            log.Write(new LogEventArgs(LogLevel.Error, "failure"));
+            Assert.EndsWith("Error: failure" + Environment.NewLine, File.ReadAllText(path));
+            Assert.DoesNotContain("x", File.ReadAllText(path));
         }
 
         [Fact]
