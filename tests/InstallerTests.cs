@@ -38,7 +38,8 @@ namespace InstallHelper.Tests
 
         private void CloseDialogs()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            // The communication-settings dialog is driven by its own test.
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => !(form is ConfigurationForm)).ToList())
             {
                 lock (_dialogs)
                     _dialogs.Add(form.GetType().Name + ": " + form.Text);
@@ -145,6 +146,50 @@ namespace InstallHelper.Tests
             {
                 File.Delete(Path.Combine(ProgramFolder, "DCS_Setup.dbf"));
             }
+        }
+
+        [Fact]
+        public void CommunicationSettingsDialogChecksThePortAndSavesTheNetworkConnection()
+        {
+            // Behind the licence gate: a Standard licence file as the activation dialog leaves it.
+            new SerialEngine("DCS").WriteHiddenFile(new UserActivationInfo { LicenseType = LicenseType.Standard });
+            string dataFolder = Path.Combine(_root, "Data");
+            string address = null;
+            DialogResult result;
+            try
+            {
+                using (ConfigurationForm form = new ConfigurationForm(ProgramFolder))
+                {
+                    form.TopMost = true;
+                    form.Shown += delegate
+                    {
+                        TextBox port = (TextBox)form.Controls.Find("txtBox_Port", true)[0];
+                        ComboBox addresses = (ComboBox)form.Controls.Find("comboBox_IPs", true)[0];
+                        port.Focus();
+                        port.Text = "80a";
+                        addresses.Focus();
+                        port.Text = "9100";
+                        address = (string)addresses.Items[0];
+                        addresses.SelectedItem = address;
+                        form.Controls.Find("txtBox_RootDirectory", true)[0].Text = dataFolder;
+                        ((Button)form.Controls.Find("btn_Next", true)[0]).PerformClick();
+                    };
+                    result = form.ShowDialog();
+                }
+            }
+            finally
+            {
+                File.Delete(Path.Combine(ProgramFolder, "DCS_Setup.dbf"));
+            }
+
+            Assert.Contains(_dialogs, dialog => dialog.EndsWith(": Invalid Port"));
+            Assert.Equal(DialogResult.OK, result);
+            string settings = File.ReadAllText(Path.Combine(ProgramFolder, "UserSettings.xml"));
+            Assert.Contains("WIFI", settings);
+            Assert.Contains("9100", settings);
+            Assert.Contains(address, settings);
+            foreach (string folder in new[] { "Import", "Export", "AutoUpdate", "Firmware", "ClientLogFiles", "Process" })
+                Assert.True(Directory.Exists(Path.Combine(dataFolder, folder)), folder);
         }
 
         [Fact]
