@@ -4,6 +4,7 @@ namespace InstallHelper.Tests
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
+    using System.Reflection;
     using System.ServiceModel;
     using System.Threading;
     using System.Windows.Forms;
@@ -167,6 +168,8 @@ namespace InstallHelper.Tests
                         ComboBox addresses = (ComboBox)form.Controls.Find("comboBox_IPs", true)[0];
                         port.Focus();
                         port.Text = "80a";
+                        // Enter in the port box acts as Next before the box is left.
+                        typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(port, new object[] { new KeyEventArgs(Keys.Enter) });
                         addresses.Focus();
                         port.Text = "9100";
                         address = (string)addresses.Items[0];
@@ -182,6 +185,7 @@ namespace InstallHelper.Tests
                 File.Delete(Path.Combine(ProgramFolder, "DCS_Setup.dbf"));
             }
 
+            Assert.Contains(_dialogs, dialog => dialog.EndsWith(": Galsavio Communication Center Installer"));
             Assert.Contains(_dialogs, dialog => dialog.EndsWith(": Invalid Port"));
             Assert.Equal(DialogResult.OK, result);
             string settings = File.ReadAllText(Path.Combine(ProgramFolder, "UserSettings.xml"));

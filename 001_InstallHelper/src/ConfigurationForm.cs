@@ -722,7 +722,7 @@ namespace InstallHelper
                 else
                 {
                     Logger.Instance.LogMessage(new LogEventArgs(LogLevel.Info, "Settings Communication to TCP/IP"));
-                    // Throws on text that is not a valid integer; the catch logs and rethrows, so
+                    // Throws on text that is not a valid integer; the catch logs and shows it, and
                     // the dialog stays open without OK being set.
                     _serverConfiguration.ServerPort = Convert.ToInt32(txtBox_Port.Text);
                     // The box text is saved as typed, whether picked from the list or entered by
@@ -736,7 +736,9 @@ namespace InstallHelper
             catch (Exception ex)
             {
                 Logger.Instance.LogMessage(new LogEventArgs(LogLevel.Error, ex.Message, ex));
-                throw ex;
+                MessageBox.Show(this, ex.Message, "Galsavio Communication Center Installer", MessageBoxButtons.OK,
+                                MessageBoxIcon.Error);
+                return;
             }
 
             // Reached only when the mode save succeeded; this closes the dialog with OK.
@@ -825,7 +827,7 @@ namespace InstallHelper
         {
             // Draws a black line across the form at y 334, just above the Skip and Next buttons at
             // y 348.
-            e.Graphics.DrawLine(new Pen(new SolidBrush(Color.Black)), 0, 334, Width, 334);
+            e.Graphics.DrawLine(Pens.Black, 0, 334, Width, 334);
             base.OnPaint(e);
         }
 
@@ -912,8 +914,11 @@ namespace InstallHelper
         {
             if (e.KeyCode == Keys.Escape)
             {
-                // Escape always goes through the skip confirmation.
-                btn_skip_Click(sender, EventArgs.Empty);
+                // Escape goes through the skip confirmation only while Skip is offered.
+                if (btn_skip.Visible)
+                {
+                    btn_skip_Click(sender, EventArgs.Empty);
+                }
             }
             else
             {
