@@ -495,8 +495,8 @@ namespace Galsavio.Communication.Center.GUI
         }
 
         /// <summary>
-        /// Exits with -1 when another process with the same process name is found and the condition
-        /// below holds.
+        /// Exits with -1 when another process with the same process name runs from this program's
+        /// file.
         /// </summary>
         private static void IsProcessRunning()
         {
@@ -507,7 +507,7 @@ namespace Galsavio.Communication.Center.GUI
                 // Assembly Location uses backslashes here so it can be compared with
                 // MainModule.FileName, which is a Windows path.
                 if ((p.Id != currentProcess.Id) &&
-                    (Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == currentProcess.MainModule.FileName))
+                    (Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == p.MainModule.FileName))
                 {
                     MessageBox.Show("There is already an instance of Galsavio Communication Center Running,\nThis instance will exit.", "Galsavio Communication Center", MessageBoxButton.OK, MessageBoxImage.Error);
                     Environment.Exit(-1);

@@ -8,7 +8,8 @@ using Galsavio.Communication.Center.ViewModel;
 namespace Galsavio.Communication.Center.Popups
 {
     /// <summary>
-    /// Yes and OK close the dialog with true; No, Cancel and the close box with false.
+    /// Yes and OK close the dialog with true; No, Cancel and the close box with false, No also
+    /// setting the view model's Result to No. Escape is No when there is no Cancel button.
     /// </summary>
     public partial class WPFMessageBoxWindow : Window
     {
@@ -25,6 +26,7 @@ namespace Galsavio.Communication.Center.Popups
             btn_Yes.Visibility = btn_No.Visibility = yesNo ? Visibility.Visible : Visibility.Collapsed;
             btn_Ok.Visibility = yesNo ? Visibility.Collapsed : Visibility.Visible;
             btn_Cancel.Visibility = viewModel.Buttons == CustomDialogButtons.Ok || viewModel.Buttons == CustomDialogButtons.YesNo ? Visibility.Collapsed : Visibility.Visible;
+            btn_No.IsCancel = viewModel.Buttons == CustomDialogButtons.YesNo;
 
             Icon icon = SystemIcons.Information;
             if (viewModel.Icon == WPFMessageBoxIcon.Question)
@@ -39,6 +41,12 @@ namespace Galsavio.Communication.Center.Popups
         private void btn_Ok_Click(object sender, RoutedEventArgs e)
         {
             this.DialogResult = true;
+        }
+
+        private void btn_No_Click(object sender, RoutedEventArgs e)
+        {
+            ((WPFMessageBoxWindowViewModel)this.DataContext).Result = CustomDialogResults.No;
+            this.DialogResult = false;
         }
     }
 }

@@ -42,9 +42,11 @@ namespace Galsavio.Communication.Center.ServiceImplementation
 
         public CustomDialogResults ShowYesNoCancel(string message, CustomDialogIcons icon)
         {
-            var result = ViewModelBase.ServiceProvider.Resolve<IUIVisualizerService>().ShowDialog("MessageBox", new WPFMessageBoxWindowViewModel(message, "Please Confirm...", CustomDialogButtons.YesNoCancel, this.GetImage(icon)));
-            // Any result other than true, including a dialog closed without a choice, becomes No.
-            return (result == true) ? CustomDialogResults.Yes : CustomDialogResults.No;
+            var viewModel = new WPFMessageBoxWindowViewModel(message, "Please Confirm...", CustomDialogButtons.YesNoCancel, this.GetImage(icon));
+            var result = ViewModelBase.ServiceProvider.Resolve<IUIVisualizerService>().ShowDialog("MessageBox", viewModel);
+            // Only true counts as Yes; otherwise the window's own answer, No or, for Cancel and a
+            // dialog closed without a choice, Cancel.
+            return (result == true) ? CustomDialogResults.Yes : viewModel.Result;
         }
 
         
@@ -85,6 +87,10 @@ namespace Galsavio.Communication.Center.ServiceImplementation
 
                     case CustomDialogIcons.Warning:
                         messageBoxIcon = WPFMessageBoxIcon.Warning;
+                        break;
+
+                    case CustomDialogIcons.Error:
+                        messageBoxIcon = WPFMessageBoxIcon.Error;
                         break;
                         
             }

@@ -19,11 +19,13 @@ namespace Galsavio.Communication.Center.ViewModel
             this.Heading = heading;
             this.Buttons = buttons;
             this.Icon = icon;
+            this.Result = CustomDialogResults.Cancel;
         }
 
         public string Message { get; private set; }
         public string Heading { get; private set; }
         public CustomDialogButtons Buttons { get; private set; }
         public WPFMessageBoxIcon Icon { get; private set; }
+        public CustomDialogResults Result { get; set; }
     }
 }
