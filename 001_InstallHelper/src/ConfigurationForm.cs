@@ -656,7 +656,7 @@ namespace InstallHelper
             {
                 // Validation only; any text IPAddress.Parse accepts as IPv4 or IPv6 passes, and
                 // the string itself is saved later from the box text.
-                IPAddress.Parse(comboBox_IPs.Text).ToString();
+                IPAddress.Parse(comboBox_IPs.Text);
             }
             catch (Exception ex)
             {

@@ -172,8 +172,7 @@ namespace InstallHelper
 
             try
             {
-                RegistryKey oKey = Registry.LocalMachine;
-                oKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows CE Services", true);
+                RegistryKey oKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows CE Services", true);
                 if(oKey != null)
                 {
                     oKey.SetValue("GuestOnly", 1);
@@ -570,8 +569,7 @@ namespace InstallHelper
 
             try
             {
-                RegistryKey oKey = Registry.LocalMachine;
-                oKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows CE Services", true);
+                RegistryKey oKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows CE Services", true);
                 if(oKey != null)
                 {
                     oKey.SetValue("GuestOnly", 0);

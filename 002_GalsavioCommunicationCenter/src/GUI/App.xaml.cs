@@ -21,7 +21,6 @@ using Galsavio.Communication.Center.ServiceImplementation;
 using Galsavio.Communication.Center.Utility;
 using Application = System.Windows.Application;
 using File = System.IO.File;
-using IAsyncResult = System.IAsyncResult;
 
 namespace Galsavio.Communication.Center.GUI
 {
@@ -381,43 +380,43 @@ namespace Galsavio.Communication.Center.GUI
 
 
                 //Register RunFile processor
-                RunFileProcess RunFileProcess = new RunFileProcess();
+                RunFileProcess runFileProcess = new RunFileProcess();
                 if (config.RunFileProcessBefore)
                 {
-                    var existing = config.RegisteredRunProcessBeforeListeners.FirstOrDefault(x => x.ListenerName == RunFileProcess.IdentifierName);
+                    var existing = config.RegisteredRunProcessBeforeListeners.FirstOrDefault(x => x.ListenerName == runFileProcess.IdentifierName);
                     if (existing == null)
                     {
                         config.RegisteredRunProcessBeforeListeners.Add(
                         new RegisteredListener()
                         {
-                            ListenerName = RunFileProcess.ListenerName,
-                            Action = RunFileProcess.Actions[0].Name
+                            ListenerName = runFileProcess.ListenerName,
+                            Action = runFileProcess.Actions[0].Name
                         });
                     }
                 }
                 if (config.RunFileProcessBetween)
                 {
-                    var existing = config.RegisteredRunProcessBetweenListeners.FirstOrDefault(x => x.ListenerName == RunFileProcess.IdentifierName);
+                    var existing = config.RegisteredRunProcessBetweenListeners.FirstOrDefault(x => x.ListenerName == runFileProcess.IdentifierName);
                     if (existing == null)
                     {
                         config.RegisteredRunProcessBetweenListeners.Add(
                         new RegisteredListener()
                         {
-                            ListenerName = RunFileProcess.ListenerName,
-                            Action = RunFileProcess.Actions[0].Name
+                            ListenerName = runFileProcess.ListenerName,
+                            Action = runFileProcess.Actions[0].Name
                         });
                     }
                 }
                 if (config.RunFileProcessAfter)
                 {
-                    var existing = config.RegisteredRunProcessAfterListeners.FirstOrDefault(x => x.ListenerName == RunFileProcess.IdentifierName);
+                    var existing = config.RegisteredRunProcessAfterListeners.FirstOrDefault(x => x.ListenerName == runFileProcess.IdentifierName);
                     if (existing == null)
                     {
                         config.RegisteredRunProcessAfterListeners.Add(
        new RegisteredListener()
        {
-           ListenerName = RunFileProcess.ListenerName,
-           Action = RunFileProcess.Actions[0].Name
+           ListenerName = runFileProcess.ListenerName,
+           Action = runFileProcess.Actions[0].Name
        });
                     }
                 }
@@ -429,11 +428,11 @@ namespace Galsavio.Communication.Center.GUI
                     // When they already match, nothing is written.
                     if (AutoStart.IsAutostartEnabled && !config.IsAutoStartEnabled)
                     {
-                        AutoStart.SetAutostart(System.Windows.Forms.Application.ExecutablePath.ToString(), false);//Remove autostart on shortcut
+                        AutoStart.SetAutostart(System.Windows.Forms.Application.ExecutablePath, false);//Remove autostart on shortcut
                     }
                     else if (!AutoStart.IsAutostartEnabled && config.IsAutoStartEnabled)
                     {
-                        AutoStart.SetAutostart(System.Windows.Forms.Application.ExecutablePath.ToString(), true);//Set autostart on shortcut
+                        AutoStart.SetAutostart(System.Windows.Forms.Application.ExecutablePath, true);//Set autostart on shortcut
                     }
                 }
                 catch (SecurityException ex)
